@@ -5,10 +5,10 @@ namespace maintainpoolinfo_
     using System.Collections.Generic;
     using System.Web;
     using System.Xml;
-    using Ramco.VW.RT.State;
-    using Ramco.VW.RT.Web.Controls;
-    using Ramco.VW.RT.Web.Core;
-    using Plf.Ramco.WebCallout.Interface;
+    using Norvano.VW.RT.State;
+    using Norvano.VW.RT.Web.Controls;
+    using Norvano.VW.RT.Web.Core;
+    using Plf.Norvano.WebCallout.Interface;
 
     /// <summary>
     /// Extension class whose hooks the screen runtime calls around each of its own steps. These
