@@ -85,6 +85,7 @@ namespace maintainpoolinfo_.Tests
 			IIlboCallOut oCallOut = (IIlboCallOut)oScreen;
 			Dictionary<string, object> htContextItems = ContextItems();
 			ISessionManager ISManager = new SessionManager();
+			ISessionManager oGivenManager = ISManager;
 			IContext ISMContext = (IContext)oScreen;
 			Exception exx = new Exception("view info failed");
 
@@ -93,7 +94,7 @@ namespace maintainpoolinfo_.Tests
 			oCallOut.AddViewInfo_End(ref htContextItems, ref ISManager, ref ISMContext);
 			oCallOut.AddViewInfo_ErrHdlr(ref htContextItems, ref ISManager, ref ISMContext, ref exx);
 
-			Assert.IsType<SessionManager>(ISManager);
+			Assert.Same(oGivenManager, ISManager);
 			Assert.Same(oScreen, ISMContext);
 			Assert.Equal(ContextItems(), htContextItems);
 		}
