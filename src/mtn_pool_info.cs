@@ -165,9 +165,7 @@ namespace maintainpoolinfo_
 			{
 				#region Custom Code
 				
-				// The cast makes the long return type explicit. The value is the same as the
-				// literal 1.
-				return (Int64)1;
+				return 1;
 				#endregion
 			}
 			catch(Exception e)
