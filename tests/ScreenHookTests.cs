@@ -14,7 +14,7 @@ using Xunit;
 namespace maintainpoolinfo_.Tests
 {
 	/// <summary>
-	/// One test a job of ../shared/jobs.md, each run against both screen extensions through the
+	/// One test a step of a screen request, each run against both screen extensions through the
 	/// interfaces that the screen runtime calls them by.
 	/// </summary>
 	public class ScreenHookTests
